@@ -1,0 +1,6 @@
+namespace BG2.Shared
+{
+    public class BaseRequest<T> where T : BaseResponse
+    {
+    }
+}
