@@ -54,7 +54,7 @@ namespace BG2.Shared
             var result = new StringBuilder();
 
             for (int c = 0; c < text.Length; c++)
-                result.Append((char)((uint)text[c] ^ (uint)key[c % key.Length]));
+                result.Append((char)(text[c] ^ key[c % key.Length]));
 
 
             return result.ToString();
